@@ -1,0 +1,18 @@
+CREATE TABLE PCCorredor (
+PCCorredorId INTEGER PRIMARY KEY,
+CorredorCodIdentificador TEXT,
+CorredorCodigo TEXT,
+CorredorNombreCompleto TEXT,
+CorredorVigenciaDesde DATE,
+CorredorVigenciaHasta DATE,
+CorredorActivo BOOLEAN,
+CorredorFechaHoraRegistro DATETIME,
+CorredorCantidadAcceso INTEGER,
+CorredorUltimoAcceso DATETIME,
+CorredorAceptacionConvenio BOOLEAN,
+CorredorFechaAceptacionConvenio DATETIME,
+CorredorOtrosSistemas TEXT,
+CorredorToken TEXT,
+CorredorFechaEnvioBienvenida DATETIME,
+CorredorEnvioBienvenida BOOLEAN,
+CorredorCorreoContacto TEXT);
