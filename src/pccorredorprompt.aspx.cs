@@ -146,12 +146,12 @@ namespace GeneXus.Programs {
          // DateTime.MinValue serves as the empty value for every date and timestamp field.
          A27CorredorVigenciaDesde = DateTime.MinValue;
          A28CorredorVigenciaHasta = DateTime.MinValue;
-         A30CorredorFechaHoraRegistro = (DateTime)(DateTime.MinValue);
-         A165CorredorUltimoAcceso = (DateTime)(DateTime.MinValue);
-         A204CorredorFechaAceptacionConvenio = (DateTime)(DateTime.MinValue);
+         A30CorredorFechaHoraRegistro = DateTime.MinValue;
+         A165CorredorUltimoAcceso = DateTime.MinValue;
+         A204CorredorFechaAceptacionConvenio = DateTime.MinValue;
          A220CorredorOtrosSistemas = "";
          A221CorredorToken = "";
-         A222CorredorFechaEnvioBienvenida = (DateTime)(DateTime.MinValue);
+         A222CorredorFechaEnvioBienvenida = DateTime.MinValue;
          A224CorredorCorreoContacto = "";
          ucGridpaginationbar = new GXUserControl();
          lblJsdynamicfilters_Jsonclick = "";
